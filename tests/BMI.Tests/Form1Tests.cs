@@ -1,0 +1,115 @@
+using System;
+using System.Drawing;
+using System.Globalization;
+using System.Reflection;
+using System.Threading;
+using System.Windows.Forms;
+using Xunit;
+
+namespace BMI.Tests
+{
+	// Drives the window as a user does: sets the controls, then raises each button's Click
+	// event, so that the wiring in InitializeComponent is tested too. The paths that open a
+	// message box or a file dialog are modal and are not driven here.
+	public class Form1Tests
+	{
+		private readonly Form1 form = new Form1();
+
+		public Form1Tests()
+		{
+			Thread.CurrentThread.CurrentCulture = CultureInfo.InvariantCulture;
+		}
+
+		private T Get<T>(string name)
+		{
+			return (T)typeof(Form1).GetField(name, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(form);
+		}
+
+		private void Click(string button)
+		{
+			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
+				.Invoke(Get<Button>(button), new object[] { EventArgs.Empty });
+		}
+
+		private void FillInAnna()
+		{
+			Get<TextBox>("tbName").Text = "Anna";
+			Get<TextBox>("tbAlter").Text = "30";
+			Get<TextBox>("tbGroesse").Text = "170";
+			Get<TextBox>("tbGewicht").Text = "65";
+			Get<ComboBox>("cbKnochenbau").SelectedIndex = 1;
+			Get<RadioButton>("rbWeiblich").Checked = true;
+		}
+
+		[Fact]
+		public void WeiterListsTheDataOnBerechnung()
+		{
+			FillInAnna();
+			Get<ComboBox>("cbAmputierteKoerperteile").SelectedIndex = 4;
+			Click("btWDaten");
+
+			Assert.Equal(1, Get<TabControl>("tc").SelectedIndex);
+			Assert.Equal("Anna", Get<Label>("lbName").Text);
+			Assert.Equal("30", Get<Label>("lbAlter").Text);
+			Assert.Equal("1.7", Get<Label>("lbGroesse").Text);
+			Assert.Equal("65", Get<Label>("lbGewicht").Text);
+			Assert.Equal("Normal", Get<Label>("lbKnochenbau").Text);
+			Assert.Equal("Weiblich", Get<Label>("lbGeschlecht").Text);
+			Assert.Equal("Oberschenkel", Get<Label>("lbAmputierteKoerperteile").Text);
+		}
+
+		[Fact]
+		public void BerechnungWeiterShowsTheEvaluation()
+		{
+			FillInAnna();
+			Click("btWDaten");
+			Click("btBerechnen");
+
+			Assert.Equal(2, Get<TabControl>("tc").SelectedIndex);
+			Assert.Equal("Hallo Anna, deine Auswertung:\n\nBMI:               22.49\nIdealgewicht: 61.77 kg\n"
+				+ "Abweichung:  5.22 %\nKommentar:    Idealgewicht\nBenötigter Kaloriebedarf: 1444.1 kcal",
+				Get<Label>("lbAuswertungF").Text);
+		}
+
+		[Fact]
+		public void EingabenLoeschenEmptiesTheFields()
+		{
+			FillInAnna();
+			Get<ComboBox>("cbKnochenbau").SelectedIndex = 2;
+			Click("btLoeschen");
+
+			foreach (string box in new[] { "tbName", "tbAlter", "tbGroesse", "tbGewicht" })
+				Assert.Equal("", Get<TextBox>(box).Text);
+			Assert.Equal(0, Get<ComboBox>("cbKnochenbau").SelectedIndex);
+			Assert.False(Get<RadioButton>("rbWeiblich").Checked);
+		}
+
+		[Fact]
+		public void ButtonsChangeTheTabAndTheTimerMarksItsTopButton()
+		{
+			string[] top = { "btDatenO", "btBerechnungO", "btAuswertungO" };
+			string[] clicks = { "btAuswertungO", "button1", "btZurueck1", "btBerechnungO", "btDatenO" };
+			int[] tabs = { 2, 1, 0, 1, 0 };
+			for (int i = 0; i < clicks.Length; i++)
+			{
+				Click(clicks[i]);
+				Assert.Equal(tabs[i], Get<TabControl>("tc").SelectedIndex);
+				typeof(System.Windows.Forms.Timer).GetMethod("OnTick", BindingFlags.NonPublic | BindingFlags.Instance)
+					.Invoke(Get<System.Windows.Forms.Timer>("tBMI"), new object[] { EventArgs.Empty });
+				for (int t = 0; t < top.Length; t++)
+				{
+					Assert.Equal(t == tabs[i], Get<Button>(top[t]).Font.Bold);
+					Assert.Equal(t == tabs[i] ? Color.MediumSpringGreen : Color.Aquamarine, Get<Button>(top[t]).BackColor);
+				}
+			}
+		}
+
+		[Fact]
+		public void BeendenClosesTheWindow()
+		{
+			Click("btBeenden");
+
+			Assert.True(form.IsDisposed);
+		}
+	}
+}
