@@ -664,16 +664,20 @@ namespace BMI
 
 		private void btWDaten_Click(object sender, System.EventArgs e)
 		{
-			if (tbGewicht.Text == "" || tbGroesse.Text == "" || tbName.Text == "" || tbAlter.Text == "")
+			int iZahl;
+			double dZahl;
+			if (tbGewicht.Text == "" || tbGroesse.Text == "" || tbName.Text == "" || tbAlter.Text == "" || cbKnochenbau.SelectedIndex == -1 || !(rbMaennlich.Checked || rbWeiblich.Checked))
 
 				MessageBox.Show("Bitte alle Felder aufüllen!", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
+			else if (!Int32.TryParse(tbAlter.Text, out iZahl) || !Double.TryParse(tbGroesse.Text, out dZahl) || !Double.TryParse(tbGewicht.Text, out dZahl))
+				MessageBox.Show("Bitte Alter, Groesse und Gewicht als Zahl eingeben!", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 			else
 			{
 				pBMI.setVorname(tbName.Text);
 				pBMI.setAlter(Convert.ToInt32(tbAlter.Text));
-				pBMI.setGroesse(Convert.ToInt32(tbGroesse.Text));
+				pBMI.setGroesse(Convert.ToDouble(tbGroesse.Text));
 				pBMI.umrechnenGroesse();
-				pBMI.setGewicht(Convert.ToInt32(tbGewicht.Text));
+				pBMI.setGewicht(Convert.ToDouble(tbGewicht.Text));
 				pBMI.setKnochenbau(cbKnochenbau.SelectedIndex);
 				pBMI.setMaennlich(rbMaennlich.Checked);
 				pBMI.setWeiblich(rbWeiblich.Checked);

@@ -9,8 +9,8 @@ using Xunit;
 namespace BMI.Tests
 {
 	// Drives the window as a user does: sets the controls, then raises each button's Click
-	// event, so that the wiring in InitializeComponent is tested too. The paths that open a
-	// message box or a file dialog are modal and are not driven here.
+	// event, so that the wiring in InitializeComponent is tested too. A message box is closed
+	// by a timer; the paths that open a file dialog are not driven here.
 	public class Form1Tests
 	{
 		private readonly Form1 form = new Form1();
@@ -29,6 +29,24 @@ namespace BMI.Tests
 		{
 			typeof(Control).GetMethod("OnClick", BindingFlags.NonPublic | BindingFlags.Instance)
 				.Invoke(Get<Button>(button), new object[] { EventArgs.Empty });
+		}
+
+		// Clicks the button and closes the message box that it opens; returns the box's caption.
+		private string ClickAndCloseTheMessageBox(string button)
+		{
+			string caption = null;
+			System.Windows.Forms.Timer closer = new System.Windows.Forms.Timer();
+			closer.Interval = 100;
+			closer.Tick += delegate
+			{
+				Form box = Application.OpenForms[Application.OpenForms.Count - 1];
+				caption = box.Text;
+				box.Close();
+			};
+			closer.Start();
+			Click(button);
+			closer.Stop();
+			return caption;
 		}
 
 		private void FillInAnna()
@@ -56,6 +74,38 @@ namespace BMI.Tests
 			Assert.Equal("Normal", Get<Label>("lbKnochenbau").Text);
 			Assert.Equal("Weiblich", Get<Label>("lbGeschlecht").Text);
 			Assert.Equal("Oberschenkel", Get<Label>("lbAmputierteKoerperteile").Text);
+		}
+
+		[Fact]
+		public void WeiterTakesHeightAndWeightWithDecimals()
+		{
+			FillInAnna();
+			Get<TextBox>("tbGroesse").Text = "170.5";
+			Get<TextBox>("tbGewicht").Text = "65.5";
+			Click("btWDaten");
+			Click("btBerechnen");
+
+			Assert.Equal("1.705", Get<Label>("lbGroesse").Text);
+			Assert.Equal("65.5", Get<Label>("lbGewicht").Text);
+			Assert.StartsWith("Hallo Anna, deine Auswertung:\n\nBMI:               22.53\n", Get<Label>("lbAuswertungF").Text);
+		}
+
+		// A number field that holds no number, or a choice left open, is not taken.
+		[Theory]
+		[InlineData("tbGewicht", "abc", 1, true)]
+		[InlineData("tbAlter", "30.5", 1, true)]
+		[InlineData("tbName", "Anna", -1, true)]
+		[InlineData("tbName", "Anna", 1, false)]
+		public void WeiterWarnsAndStaysOnDaten(string box, string text, int knochenbau, bool weiblich)
+		{
+			FillInAnna();
+			Get<TextBox>(box).Text = text;
+			Get<ComboBox>("cbKnochenbau").SelectedIndex = knochenbau;
+			Get<RadioButton>("rbWeiblich").Checked = weiblich;
+
+			Assert.Equal("Fehler!", ClickAndCloseTheMessageBox("btWDaten"));
+			Assert.Equal(0, Get<TabControl>("tc").SelectedIndex);
+			Assert.Equal("-", Get<Label>("lbName").Text);
 		}
 
 		[Fact]

@@ -5,7 +5,7 @@ namespace BMI
 		private string vorname;
 		private int alter;
 		private double groesse;
-		private int gewicht;
+		private double gewicht;
 		private int knochenbau;
 		private bool maennlich;
 		private bool weiblich;
@@ -36,7 +36,7 @@ namespace BMI
 			this.groesse = groesse;
 		}
 
-		public void setGewicht(int gewicht)
+		public void setGewicht(double gewicht)
 		{
 			this.gewicht = gewicht;
 		}
