@@ -664,20 +664,20 @@ namespace BMI
 
 		private void btWDaten_Click(object sender, System.EventArgs e)
 		{
-			int iZahl;
-			double dZahl;
+			int iAlter;
+			double dGroesse, dGewicht;
 			if (tbGewicht.Text == "" || tbGroesse.Text == "" || tbName.Text == "" || tbAlter.Text == "" || cbKnochenbau.SelectedIndex == -1 || !(rbMaennlich.Checked || rbWeiblich.Checked))
 
 				MessageBox.Show("Bitte alle Felder aufüllen!", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
-			else if (!Int32.TryParse(tbAlter.Text, out iZahl) || !Double.TryParse(tbGroesse.Text, out dZahl) || !Double.TryParse(tbGewicht.Text, out dZahl))
+			else if (!Int32.TryParse(tbAlter.Text, out iAlter) || !Double.TryParse(tbGroesse.Text, out dGroesse) || !Double.TryParse(tbGewicht.Text, out dGewicht))
 				MessageBox.Show("Bitte Alter, Groesse und Gewicht als Zahl eingeben!", "Fehler!", MessageBoxButtons.OK, MessageBoxIcon.Warning, MessageBoxDefaultButton.Button1);
 			else
 			{
 				pBMI.setVorname(tbName.Text);
-				pBMI.setAlter(Convert.ToInt32(tbAlter.Text));
-				pBMI.setGroesse(Convert.ToDouble(tbGroesse.Text));
+				pBMI.setAlter(iAlter);
+				pBMI.setGroesse(dGroesse);
 				pBMI.umrechnenGroesse();
-				pBMI.setGewicht(Convert.ToDouble(tbGewicht.Text));
+				pBMI.setGewicht(dGewicht);
 				pBMI.setKnochenbau(cbKnochenbau.SelectedIndex);
 				pBMI.setMaennlich(rbMaennlich.Checked);
 				pBMI.setWeiblich(rbWeiblich.Checked);
@@ -690,9 +690,9 @@ namespace BMI
 				lbKnochenbau.Text = pBMI.getbestimmeKnochenFaktor();
 				lbGeschlecht.Text = pBMI.getbestimmeGeschlechtsFaktor();
 				lbAmputierteKoerperteile.Text = pBMI.getbestimmeAmputierteKoerperteile();
-				pBMI.setGroesseCM(Convert.ToDouble(tbGroesse.Text));
-				pBMI.setGewichtCM(Convert.ToDouble(tbGewicht.Text));
-				pBMI.setAlterCM(Convert.ToDouble(tbAlter.Text));
+				pBMI.setGroesseCM(dGroesse);
+				pBMI.setGewichtCM(dGewicht);
+				pBMI.setAlterCM(iAlter);
 			}
 		}
 
