@@ -69,7 +69,7 @@ namespace BMI
 		private System.Windows.Forms.Timer tBMI;
 		private System.Windows.Forms.ComboBox cbAmputierteKoerperteile;
 		private System.Windows.Forms.Label lbAmputierteKoerperteile0;
-		private System.Windows.Forms.Label lbAmputierteKoerpterteile1;
+		private System.Windows.Forms.Label lbAmputierteKoerperteile1;
 		private System.Windows.Forms.Label lbAmputierteKoerperteile;
 		private System.Windows.Forms.Panel panel6;
 		private System.Windows.Forms.Panel panel7;
@@ -122,7 +122,7 @@ namespace BMI
 			this.tpBerechnung = new System.Windows.Forms.TabPage();
 			this.panel2 = new System.Windows.Forms.Panel();
 			this.lbAmputierteKoerperteile = new System.Windows.Forms.Label();
-			this.lbAmputierteKoerpterteile1 = new System.Windows.Forms.Label();
+			this.lbAmputierteKoerperteile1 = new System.Windows.Forms.Label();
 			this.lbM = new System.Windows.Forms.Label();
 			this.lbKG = new System.Windows.Forms.Label();
 			this.lbKnochenbau = new System.Windows.Forms.Label();
@@ -333,7 +333,7 @@ namespace BMI
 			// 
 			this.panel2.BackColor = System.Drawing.Color.FromArgb(((System.Byte)(0)), ((System.Byte)(192)), ((System.Byte)(192)));
 			this.panel2.Controls.Add(this.lbAmputierteKoerperteile);
-			this.panel2.Controls.Add(this.lbAmputierteKoerpterteile1);
+			this.panel2.Controls.Add(this.lbAmputierteKoerperteile1);
 			this.panel2.Controls.Add(this.lbM);
 			this.panel2.Controls.Add(this.lbKG);
 			this.panel2.Controls.Add(this.lbKnochenbau);
@@ -359,11 +359,11 @@ namespace BMI
 			this.lbAmputierteKoerperteile.Location = new System.Drawing.Point(152, 136);
 			this.lbAmputierteKoerperteile.Text = "-";
 			// 
-			// lbAmputierteKoerpterteile1
+			// lbAmputierteKoerperteile1
 			// 
-			this.lbAmputierteKoerpterteile1.Location = new System.Drawing.Point(16, 136);
-			this.lbAmputierteKoerpterteile1.Size = new System.Drawing.Size(136, 20);
-			this.lbAmputierteKoerpterteile1.Text = "Amputierte Körperteile:";
+			this.lbAmputierteKoerperteile1.Location = new System.Drawing.Point(16, 136);
+			this.lbAmputierteKoerperteile1.Size = new System.Drawing.Size(136, 20);
+			this.lbAmputierteKoerperteile1.Text = "Amputierte Körperteile:";
 			// 
 			// lbM
 			// 
