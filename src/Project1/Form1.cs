@@ -57,7 +57,7 @@ namespace BMI
 		private System.Windows.Forms.Label lbM;
 		private System.Windows.Forms.Panel panel3;
 		private System.Windows.Forms.Label lbAuss;
-		private System.Windows.Forms.Button button1;
+		private System.Windows.Forms.Button btZurueck2;
 		private System.Windows.Forms.Button btBeenden;
 		private System.Windows.Forms.Label lbAuswertungF;
 		private System.Windows.Forms.Button btSpeichern;
@@ -147,7 +147,7 @@ namespace BMI
 			this.btSpeichern = new System.Windows.Forms.Button();
 			this.lbAuswertungF = new System.Windows.Forms.Label();
 			this.lbAuss = new System.Windows.Forms.Label();
-			this.button1 = new System.Windows.Forms.Button();
+			this.btZurueck2 = new System.Windows.Forms.Button();
 			this.btBeenden = new System.Windows.Forms.Button();
 			this.openFileDialog = new System.Windows.Forms.OpenFileDialog();
 			this.saveFileDialog = new System.Windows.Forms.SaveFileDialog();
@@ -484,7 +484,7 @@ namespace BMI
 			this.panel3.Controls.Add(this.btSpeichern);
 			this.panel3.Controls.Add(this.lbAuswertungF);
 			this.panel3.Controls.Add(this.lbAuss);
-			this.panel3.Controls.Add(this.button1);
+			this.panel3.Controls.Add(this.btZurueck2);
 			this.panel3.Controls.Add(this.btBeenden);
 			this.panel3.Location = new System.Drawing.Point(0, (-2));
 			this.panel3.Size = new System.Drawing.Size(448, 192);
@@ -525,12 +525,12 @@ namespace BMI
 			this.lbAuss.Size = new System.Drawing.Size(152, 24);
 			this.lbAuss.Text = "Deine Auswertung:";
 			// 
-			// button1
+			// btZurueck2
 			// 
-			this.button1.Location = new System.Drawing.Point(288, 152);
-			this.button1.Size = new System.Drawing.Size(72, 24);
-			this.button1.Text = "Zurück";
-			this.button1.Click += new System.EventHandler(this.button1_Click);
+			this.btZurueck2.Location = new System.Drawing.Point(288, 152);
+			this.btZurueck2.Size = new System.Drawing.Size(72, 24);
+			this.btZurueck2.Text = "Zurück";
+			this.btZurueck2.Click += new System.EventHandler(this.btZurueck2_Click);
 			// 
 			// btBeenden
 			// 
@@ -712,7 +712,7 @@ namespace BMI
 			this.Close();
 		}
 
-		private void button1_Click(object sender, System.EventArgs e)
+		private void btZurueck2_Click(object sender, System.EventArgs e)
 		{
 			tc.SelectedIndex = 1;
 		}

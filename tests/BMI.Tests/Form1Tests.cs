@@ -138,7 +138,7 @@ namespace BMI.Tests
 		public void ButtonsChangeTheTabAndTheTimerMarksItsTopButton()
 		{
 			string[] top = { "btDatenO", "btBerechnungO", "btAuswertungO" };
-			string[] clicks = { "btAuswertungO", "button1", "btZurueck1", "btBerechnungO", "btDatenO" };
+			string[] clicks = { "btAuswertungO", "btZurueck2", "btZurueck1", "btBerechnungO", "btDatenO" };
 			int[] tabs = { 2, 1, 0, 1, 0 };
 			for (int i = 0; i < clicks.Length; i++)
 			{
