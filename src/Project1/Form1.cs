@@ -74,7 +74,7 @@ namespace BMI
 		private System.Windows.Forms.Panel panel6;
 		private System.Windows.Forms.Panel panel7;
 		private System.Windows.Forms.Panel panel8;
-		private System.Windows.Forms.Label label1;
+		private System.Windows.Forms.Label lbHinweis;
 		private BMI pBMI = new BMI();
 
 		public Form1()
@@ -143,7 +143,7 @@ namespace BMI
 			this.tpAuswertung = new System.Windows.Forms.TabPage();
 			this.panel3 = new System.Windows.Forms.Panel();
 			this.panel4 = new System.Windows.Forms.Panel();
-			this.label1 = new System.Windows.Forms.Label();
+			this.lbHinweis = new System.Windows.Forms.Label();
 			this.btSpeichern = new System.Windows.Forms.Button();
 			this.lbAuswertungF = new System.Windows.Forms.Label();
 			this.lbAuss = new System.Windows.Forms.Label();
@@ -492,16 +492,16 @@ namespace BMI
 			// panel4
 			// 
 			this.panel4.BackColor = System.Drawing.Color.Black;
-			this.panel4.Controls.Add(this.label1);
+			this.panel4.Controls.Add(this.lbHinweis);
 			this.panel4.Location = new System.Drawing.Point(288, 32);
 			this.panel4.Size = new System.Drawing.Size(152, 64);
 			// 
-			// label1
+			// lbHinweis
 			// 
-			this.label1.ForeColor = System.Drawing.Color.Red;
-			this.label1.Location = new System.Drawing.Point(8, 0);
-			this.label1.Size = new System.Drawing.Size(144, 64);
-			this.label1.Text = "Bitte beachte, dass der Kalorienbedarf sich auf den Grundbedarf im Ruhezustand be" +
+			this.lbHinweis.ForeColor = System.Drawing.Color.Red;
+			this.lbHinweis.Location = new System.Drawing.Point(8, 0);
+			this.lbHinweis.Size = new System.Drawing.Size(144, 64);
+			this.lbHinweis.Text = "Bitte beachte, dass der Kalorienbedarf sich auf den Grundbedarf im Ruhezustand be" +
 				"zieht!";
 			// 
 			// btSpeichern
