@@ -631,12 +631,12 @@ namespace BMI
 
 		private void btDateiLaden_Click(object sender, System.EventArgs e)
 		{
-			OpenFileDialog lODFD = new OpenFileDialog();
-			lODFD.Filter = "BmiRechner-Datei (*.bmir)|*.bmir|All files (*.*)|*.*";
-			lODFD.FilterIndex = 2;
-			if (lODFD.ShowDialog() == DialogResult.OK)
+			OpenFileDialog openFileDialog = new OpenFileDialog();
+			openFileDialog.Filter = "BmiRechner-Datei (*.bmir)|*.bmir|All files (*.*)|*.*";
+			openFileDialog.FilterIndex = 2;
+			if (openFileDialog.ShowDialog() == DialogResult.OK)
 			{
-				System.IO.StreamReader sr = new System.IO.StreamReader(lODFD.FileName);
+				System.IO.StreamReader sr = new System.IO.StreamReader(openFileDialog.FileName);
 				tbName.Text = sr.ReadLine();
 				tbAlter.Text = sr.ReadLine();
 				tbGroesse.Text = sr.ReadLine();
