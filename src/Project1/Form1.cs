@@ -727,7 +727,7 @@ namespace BMI
 					using (System.IO.StreamWriter sw = new System.IO.StreamWriter(saveFileDialog.FileName, false, System.Text.Encoding.Unicode))
 					{
 						sw.WriteLine(tbName.Text);
-						sw.WriteLine(Convert.ToString(tbAlter.Text));
+						sw.WriteLine(tbAlter.Text);
 						sw.WriteLine(tbGroesse.Text);
 						sw.WriteLine(tbGewicht.Text);
 						sw.WriteLine(Convert.ToString(cbKnochenbau.SelectedIndex));
